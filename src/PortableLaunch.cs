@@ -12,13 +12,13 @@ internal class PortableLaunch
         try
         {
             string root = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            string hostMachine = Path.Combine(root, "App", "SWITCH.exe");
-            string innerMachine = Path.Combine(root, "SWITCH", "App", "SWITCH.exe");
+            string packageExe = Path.Combine(root, "App", "SWITCH.exe");
+            string usbExe = Path.Combine(root, "SWITCH", "App", "SWITCH.exe");
             // Both layouts present is ambiguous, so refuse rather than pick one.
-            if (File.Exists(hostMachine) && File.Exists(innerMachine))
+            if (File.Exists(packageExe) && File.Exists(usbExe))
                 throw new IOException("Two SWITCH app folders were found. Keep one complete package together.");
             // Falls back to the nested path, so the check below catches both missing.
-            string switchExe = File.Exists(hostMachine) ? hostMachine : innerMachine;
+            string switchExe = File.Exists(packageExe) ? packageExe : usbExe;
             if (!File.Exists(switchExe))
                 throw new FileNotFoundException("SWITCH application files are missing. Extract the complete package, or update this SWITCH USB.");
             var psi = new ProcessStartInfo(switchExe);
